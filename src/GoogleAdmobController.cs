@@ -1,0 +1,72 @@
+using UnityEngine;
+using GoogleMobileAds.Api;
+
+public class GoogleAdmobController : MonoBehaviour
+{
+
+    private InterstitialAd interstitial;
+    private RewardBasedVideoAd rewardvideo;
+    private string adUnitId = "ca-app-pub-0000000000000000/0000000000";//replace with your admob id
+    private string videoID = "ca-app-pub-0000000000000000/0000000001";
+
+    public void RequestInterstitial()
+    {
+
+        // Each call builds a new ad object, replacing the previous one.
+        interstitial = new InterstitialAd(adUnitId);
+
+        AdRequest request = new AdRequest.Builder().Build();
+
+        interstitial.LoadAd(request);
+    }
+
+    public void showInterstitial()
+    {
+
+        // Throws if RequestInterstitial was never called, because interstitial is still null.
+        if (interstitial.IsLoaded())
+        {
+            interstitial.Show();
+        }
+
+
+
+    }
+
+
+
+    public void requestrewardvideo()
+    {
+
+
+        //initializing instance
+        rewardvideo = RewardBasedVideoAd.Instance;
+
+        AdRequest request1 = new AdRequest.Builder().Build();
+
+        rewardvideo.LoadAd(request1, videoID);
+    }
+
+    public void showvideoad()
+    {
+        // Throws if requestrewardvideo was never called, because rewardvideo is still null.
+        if (rewardvideo.IsLoaded())
+        {
+
+            rewardvideo.Show();
+
+        }
+        else
+        {
+            // With no loaded video, tapping only starts a request; the caller must call
+            // showvideoad again later, since nothing here shows the ad once loading finishes.
+            requestrewardvideo();
+        }
+    }
+
+
+    public void linktostore()
+    {
+        Application.OpenURL("https://play.google.com/store/apps/developer?id=jalvitix");
+    }
+}

@@ -23,8 +23,7 @@ public class GoogleAdmobController : MonoBehaviour
     public void showInterstitial()
     {
 
-        // Throws if RequestInterstitial was never called, because interstitial is still null.
-        if (interstitial.IsLoaded())
+        if (interstitial != null && interstitial.IsLoaded())
         {
             interstitial.Show();
         }
@@ -49,8 +48,7 @@ public class GoogleAdmobController : MonoBehaviour
 
     public void showvideoad()
     {
-        // Throws if requestrewardvideo was never called, because rewardvideo is still null.
-        if (rewardvideo.IsLoaded())
+        if (rewardvideo != null && rewardvideo.IsLoaded())
         {
 
             rewardvideo.Show();
@@ -58,10 +56,15 @@ public class GoogleAdmobController : MonoBehaviour
         }
         else
         {
-            // With no loaded video, tapping only starts a request; the caller must call
-            // showvideoad again later, since nothing here shows the ad once loading finishes.
+            RewardBasedVideoAd.Instance.OnAdLoaded += showwhenloaded;
             requestrewardvideo();
         }
+    }
+
+    private void showwhenloaded(object sender, System.EventArgs args)
+    {
+        rewardvideo.OnAdLoaded -= showwhenloaded;
+        rewardvideo.Show();
     }
 
 

@@ -16,8 +16,9 @@ namespace GoogleMobileAds.Api
     public class RewardBasedVideoAd
     {
         public static readonly RewardBasedVideoAd Instance = new RewardBasedVideoAd();
+        public event EventHandler<EventArgs> OnAdLoaded;
         string id; bool loaded;
-        public void LoadAd(AdRequest request, string adUnitId) { id = adUnitId; loaded = true; }
+        public void LoadAd(AdRequest request, string adUnitId) { id = adUnitId; loaded = true; OnAdLoaded?.Invoke(this, EventArgs.Empty); }
         public bool IsLoaded() { return loaded; }
         public void Show() { loaded = false; Console.WriteLine("rewarded video " + id); }
     }

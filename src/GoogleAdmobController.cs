@@ -13,6 +13,7 @@ public class GoogleAdmobController : MonoBehaviour
     {
 
         // Each call builds a new ad object, replacing the previous one.
+        if (interstitial != null) interstitial.Destroy();
         interstitial = new InterstitialAd(adUnitId);
 
         AdRequest request = new AdRequest.Builder().Build();

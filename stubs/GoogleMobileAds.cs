@@ -11,6 +11,7 @@ namespace GoogleMobileAds.Api
         public void LoadAd(AdRequest request) { loaded = true; }
         public bool IsLoaded() { return loaded; }
         public void Show() { loaded = false; Console.WriteLine("interstitial " + id); }
+        public void Destroy() { loaded = false; }
     }
 
     public class RewardBasedVideoAd
